@@ -247,7 +247,7 @@ namespace charity
         }
         private void ReleaseObject(object obj)
         {
-            if (obj != null)
+            if (obj != null && System.Runtime.InteropServices.Marshal.IsComObject(obj))
             {
                 System.Runtime.InteropServices.Marshal.ReleaseComObject(obj);
                 obj = null;

@@ -1,0 +1,20 @@
+CREATE TABLE students (
+    student_id VARCHAR,
+    student_ssn VARCHAR,
+    student_name VARCHAR,
+    student_email VARCHAR,
+    student_year VARCHAR,
+    student_phone VARCHAR,
+    student_pic BYTEA,
+    student_birth_date DATE,
+    tudent_birth_place VARCHAR,
+    secondary_grade VARCHAR,
+    application_type VARCHAR,
+    religion VARCHAR,
+    address VARCHAR,
+    naationality VARCHAR,
+    instituto VARCHAR,
+    payments VARCHAR,
+    academic_year VARCHAR,
+    secondry_type VARCHAR
+);
