@@ -88,20 +88,21 @@ namespace charity.Tests
         string Click(string button, Action<Form> answer = null)
         {
             string text = null;
-            Timer timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
+            using (Timer timer = new Timer { Interval = 100 })
             {
-                Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
-                if (modal != null)
+                timer.Tick += (s, e) =>
                 {
-                    timer.Stop();
-                    text = (string)modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(modal);
-                    (answer ?? (f => f.Close()))(modal);
-                }
-            };
-            timer.Start();
-            Field<Button>(button).PerformClick();
-            timer.Stop();
+                    Form modal = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Modal);
+                    if (modal != null)
+                    {
+                        timer.Stop();
+                        text = (string)modal.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(modal);
+                        (answer ?? (f => f.Close()))(modal);
+                    }
+                };
+                timer.Start();
+                Field<Button>(button).PerformClick();
+            }
             return text;
         }
 
