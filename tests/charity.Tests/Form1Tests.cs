@@ -15,6 +15,7 @@ namespace charity.Tests
     public class Form1Tests : IDisposable
     {
         const string Mona = "29001011234567", Sara = "29002021234567";
+        static readonly string report = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "بيانات الطالبات" + DateTime.Now.ToString("yyyy") + ".xlsx");
         Form1 form;
 
         public Form1Tests()
@@ -106,7 +107,7 @@ namespace charity.Tests
             return text;
         }
 
-        void Type(string textBox, string text)
+        void Enter(string textBox, string text)
         {
             Field<Control>(textBox).Text = text;
         }
@@ -121,11 +122,11 @@ namespace charity.Tests
         public void Submit_StoresNewStudentWithPhotoReducedTo400()
         {
             Field<PictureBox>("pictureBox1").Image = Image.FromFile(Photo(600, 800));
-            Type("D_SSN_txt", "29003031234567");
-            Type("comboBoxSTUDENT_ID", "1003");
-            Type("textBox_DonorName", "Huda");
-            Type("txt_birthDate", "2003-03-03");
-            Type("txt_payments", "paid");
+            Enter("D_SSN_txt", "29003031234567");
+            Enter("comboBoxSTUDENT_ID", "1003");
+            Enter("textBox_DonorName", "Huda");
+            Enter("txt_birthDate", "2003-03-03");
+            Enter("txt_payments", "paid");
 
             Assert.Equal("تم ادخال البينات بنجاح", Click("Submit_btn"));
             Assert.Equal("Huda", Value("select student_name from students where student_id = '1003'"));
@@ -136,7 +137,7 @@ namespace charity.Tests
         [Fact]
         public void Search_FillsFieldsFromThatStudentsRow()
         {
-            Type("D_SSN_txt", Sara);
+            Enter("D_SSN_txt", Sara);
             Click("btn_srch_DONTYPE");
 
             Assert.Equal("1002", Field<ComboBox>("comboBoxSTUDENT_ID").Text);
@@ -148,10 +149,10 @@ namespace charity.Tests
         [Fact]
         public void Update_ChangesOnlyTheRowOfThatNationalId()
         {
-            Type("D_SSN_txt", Sara);
+            Enter("D_SSN_txt", Sara);
             Click("btn_srch_DONTYPE");
-            Type("textBox_DonorName", "Sara Ali");
-            Type("txt_secTYPE", "science");
+            Enter("textBox_DonorName", "Sara Ali");
+            Enter("txt_secTYPE", "science");
             Field<PictureBox>("pictureBox1").Image = Image.FromFile(Photo(640, 480));
 
             Assert.Equal("تم تعديل البينات بنجاح", Click("btn_update"));
@@ -177,7 +178,7 @@ namespace charity.Tests
         [Fact]
         public void LoadImage_ShowsTheStoredPhoto()
         {
-            Type("D_SSN_txt", Mona);
+            Enter("D_SSN_txt", Mona);
 
             Assert.Null(Click("btnload_image"));
             Assert.Equal(new Size(400, 400), Field<PictureBox>("pictureBox1").Image.Size);
@@ -186,7 +187,7 @@ namespace charity.Tests
         [Fact]
         public void LoadImage_OfStudentWithoutPhoto_ShowsTheErrorAndGoesOn()
         {
-            Type("D_SSN_txt", Sara);
+            Enter("D_SSN_txt", Sara);
 
             Assert.Equal(new InvalidCastException().Message, Click("btnload_image"));
             Assert.Null(Field<PictureBox>("pictureBox1").Image);
@@ -196,11 +197,10 @@ namespace charity.Tests
         [Fact]
         public void FullReport_SavesEveryStudentToXlsx()
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "بيانات الطالبات" + DateTime.Now.ToString("yyyy") + ".xlsx");
-            File.Delete(path);
+            File.Delete(report);
 
             Assert.Equal("Excel file saved successfully.", Click("btn_full_report"));
-            var rows = MiniExcel.Query(path).Cast<System.Collections.Generic.IDictionary<string, object>>().ToList();
+            var rows = MiniExcel.Query(report).Cast<System.Collections.Generic.IDictionary<string, object>>().ToList();
             Assert.Equal(3, rows.Count);
             Assert.Equal(new object[] { "student_id", "student_ssn", "student_name", "student_email" }, rows[0].Values.Take(4));
             Assert.Contains(rows, row => (string)row["B"] == Mona && (string)row["C"] == "Mona" && (string)row["D"] == "mona@example.com");
@@ -209,12 +209,11 @@ namespace charity.Tests
         [Fact]
         public void FullReport_OfEmptyTable_SaysNoDataAndWritesNoFile()
         {
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "بيانات الطالبات" + DateTime.Now.ToString("yyyy") + ".xlsx");
-            File.Delete(path);
+            File.Delete(report);
             Sql("delete from students");
 
             Assert.Equal("No data found.", Click("btn_full_report"));
-            Assert.False(File.Exists(path));
+            Assert.False(File.Exists(report));
         }
 
         [Fact]
