@@ -5,6 +5,7 @@ using Oracle.DataAccess.Client;
 using System.Data;
 using System.Drawing;
 using System.Drawing.Drawing2D;
+using System.Drawing.Imaging;
 using Microsoft.Office.Interop.Excel;
 
 namespace charity
@@ -64,18 +65,19 @@ namespace charity
             cmd.Connection = conn;
             using (MemoryStream ms = new MemoryStream())
             {
-                // Save the image to the stream with its original format
-                pictureBox1.Image.Save(ms, pictureBox1.Image.RawFormat);
+                // Save the image to the stream with its original format (PNG for one made in memory) and rewind it
+                pictureBox1.Image?.Save(ms, pictureBox1.Image.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Png : pictureBox1.Image.RawFormat);
+                ms.Position = 0;
 
-                // Load the image from the stream
-                Image originalImage = Image.FromStream(ms);
-                Image reducedImage = originalImage.GetThumbnailImage(400, 400, null, IntPtr.Zero);
+                // Load the image from the stream, if one was chosen
+                Image originalImage = pictureBox1.Image == null ? null : Image.FromStream(ms);
+                Image reducedImage = originalImage?.GetThumbnailImage(400, 400, null, IntPtr.Zero);
 
                 // Save the reduced image to a stream with the same file type
                 using (MemoryStream reducedMs = new MemoryStream())
                 {
-                    reducedImage.Save(reducedMs, originalImage.RawFormat);
-                    byte[] pic = reducedMs.ToArray();
+                    reducedImage?.Save(reducedMs, originalImage.RawFormat);
+                    byte[] pic = reducedImage == null ? null : reducedMs.ToArray();
             cmd.CommandText = "INSERT INTO students( STUDENT_SSN, STUDENT_ID ,STUDENT_NAME, STUDENT_EMAIL, STUDENT_YEAR, STUDENT_PHONE,STUDENT_BIRTH_DATE ,TUDENT_BIRTH_PLACE, SECONDARY_GRADE, APPLICATION_TYPE, RELIGION, ADDRESS, NAATIONALITY, INSTITUTO,student_pic,PAYMENTS,ACADEMIC_YEAR,SECONDRY_TYPE)\r\n                                                values(:ssn,:id,:name,:email,:year,:phone,:birthdate,:birthplace,:secGrade,:app,:religion,:address,:nationality,:inst,:picdata,:payments,:aca_year,:sectype)";
             cmd.Parameters.Add("ssn", D_SSN_txt.Text);
             cmd.Parameters.Add("id", comboBoxSTUDENT_ID.Text);
@@ -343,8 +345,9 @@ namespace charity
             cmd.Connection = conn;
             using (MemoryStream ms = new MemoryStream())
             {
-                // Save the image to the stream with its original format
-                pictureBox1.Image.Save(ms, pictureBox1.Image.RawFormat);
+                // Save the image to the stream with its original format (PNG for one made in memory) and rewind it
+                pictureBox1.Image.Save(ms, pictureBox1.Image.RawFormat.Equals(ImageFormat.MemoryBmp) ? ImageFormat.Png : pictureBox1.Image.RawFormat);
+                ms.Position = 0;
 
                 // Load the image from the stream
                 Image originalImage = Image.FromStream(ms);

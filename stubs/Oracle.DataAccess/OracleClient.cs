@@ -98,7 +98,8 @@ namespace Oracle.DataAccess.Client
 
         public void Add(string name, object value)
         {
-            parameters.AddWithValue(name, value);
+            // A null value is sent as NULL
+            parameters.AddWithValue(name, value ?? DBNull.Value);
         }
     }
 

@@ -135,6 +135,17 @@ namespace charity.Tests
         }
 
         [Fact]
+        public void Submit_WithoutPhoto_StoresStudentWithNoPhoto()
+        {
+            Enter("D_SSN_txt", "29004041234567");
+            Enter("comboBoxSTUDENT_ID", "1004");
+            Enter("txt_birthDate", "2004-04-04");
+
+            Assert.Equal("تم ادخال البينات بنجاح", Click("Submit_btn"));
+            Assert.Equal(DBNull.Value, Value("select student_pic from students where student_ssn = '29004041234567'"));
+        }
+
+        [Fact]
         public void Search_FillsFieldsFromThatStudentsRow()
         {
             Enter("D_SSN_txt", Sara);
