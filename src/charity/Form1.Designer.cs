@@ -16,19 +16,19 @@ namespace charity
         private void InitializeComponent()
         {
             this.btn_sem1 = new System.Windows.Forms.Button();
-            this.btn_srch_DONTYPE = new System.Windows.Forms.Button();
+            this.btn_srch_SSN = new System.Windows.Forms.Button();
             this.D_SSN_lbl = new System.Windows.Forms.Label();
             this.D_SSN_txt = new System.Windows.Forms.TextBox();
             this.label4 = new System.Windows.Forms.Label();
-            this.txt_Email_DONOR = new System.Windows.Forms.TextBox();
+            this.txt_Email_STUDENT = new System.Windows.Forms.TextBox();
             this.btn_full_report = new System.Windows.Forms.Button();
             this.Submit_btn = new System.Windows.Forms.Button();
-            this.txt_don_type = new System.Windows.Forms.Label();
+            this.lbl_APPLICATION_Type = new System.Windows.Forms.Label();
             this.textBox_APPLICATION_Type = new System.Windows.Forms.TextBox();
             this.label2 = new System.Windows.Forms.Label();
             this.comboBoxSTUDENT_ID = new System.Windows.Forms.ComboBox();
             this.label1 = new System.Windows.Forms.Label();
-            this.textBox_DonorName = new System.Windows.Forms.TextBox();
+            this.textBox_StudentName = new System.Windows.Forms.TextBox();
             this.hideBtn = new System.Windows.Forms.Button();
             this.btn_sem2 = new System.Windows.Forms.Button();
             this.btn_sem3 = new System.Windows.Forms.Button();
@@ -76,20 +76,20 @@ namespace charity
             this.btn_sem1.TabIndex = 39;
             this.btn_sem1.Text = "فرقة اولي ترم اول";
             this.btn_sem1.UseVisualStyleBackColor = true;
-            this.btn_sem1.Click += new System.EventHandler(this.btn_volunteers_Click);
+            this.btn_sem1.Click += new System.EventHandler(this.btn_sem1_Click);
             // 
-            // btn_srch_DONTYPE
+            // btn_srch_SSN
             // 
-            this.btn_srch_DONTYPE.BackColor = System.Drawing.SystemColors.Info;
-            this.btn_srch_DONTYPE.Font = new System.Drawing.Font("Saudisoft Modern1", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btn_srch_DONTYPE.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
-            this.btn_srch_DONTYPE.Location = new System.Drawing.Point(434, 120);
-            this.btn_srch_DONTYPE.Name = "btn_srch_DONTYPE";
-            this.btn_srch_DONTYPE.Size = new System.Drawing.Size(160, 43);
-            this.btn_srch_DONTYPE.TabIndex = 33;
-            this.btn_srch_DONTYPE.Text = "بحث";
-            this.btn_srch_DONTYPE.UseVisualStyleBackColor = false;
-            this.btn_srch_DONTYPE.Click += new System.EventHandler(this.btn_srch_DONTYPE_Click);
+            this.btn_srch_SSN.BackColor = System.Drawing.SystemColors.Info;
+            this.btn_srch_SSN.Font = new System.Drawing.Font("Saudisoft Modern1", 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.btn_srch_SSN.ForeColor = System.Drawing.SystemColors.ActiveCaptionText;
+            this.btn_srch_SSN.Location = new System.Drawing.Point(434, 120);
+            this.btn_srch_SSN.Name = "btn_srch_SSN";
+            this.btn_srch_SSN.Size = new System.Drawing.Size(160, 43);
+            this.btn_srch_SSN.TabIndex = 33;
+            this.btn_srch_SSN.Text = "بحث";
+            this.btn_srch_SSN.UseVisualStyleBackColor = false;
+            this.btn_srch_SSN.Click += new System.EventHandler(this.btn_srch_SSN_Click);
             // 
             // D_SSN_lbl
             // 
@@ -118,12 +118,12 @@ namespace charity
             this.label4.TabIndex = 30;
             this.label4.Text = "البريد الالكتروني";
             // 
-            // txt_Email_DONOR
+            // txt_Email_STUDENT
             // 
-            this.txt_Email_DONOR.Location = new System.Drawing.Point(434, 196);
-            this.txt_Email_DONOR.Name = "txt_Email_DONOR";
-            this.txt_Email_DONOR.Size = new System.Drawing.Size(191, 27);
-            this.txt_Email_DONOR.TabIndex = 29;
+            this.txt_Email_STUDENT.Location = new System.Drawing.Point(434, 196);
+            this.txt_Email_STUDENT.Name = "txt_Email_STUDENT";
+            this.txt_Email_STUDENT.Size = new System.Drawing.Size(191, 27);
+            this.txt_Email_STUDENT.TabIndex = 29;
             // 
             // btn_full_report
             // 
@@ -145,15 +145,15 @@ namespace charity
             this.Submit_btn.UseVisualStyleBackColor = true;
             this.Submit_btn.Click += new System.EventHandler(this.Submit_btn_Click);
             // 
-            // txt_don_type
+            // lbl_APPLICATION_Type
             // 
-            this.txt_don_type.AutoSize = true;
-            this.txt_don_type.Font = new System.Drawing.Font("Sans Serif Collection", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.txt_don_type.Location = new System.Drawing.Point(272, 209);
-            this.txt_don_type.Name = "txt_don_type";
-            this.txt_don_type.Size = new System.Drawing.Size(92, 35);
-            this.txt_don_type.TabIndex = 26;
-            this.txt_don_type.Text = "نوع التقديم";
+            this.lbl_APPLICATION_Type.AutoSize = true;
+            this.lbl_APPLICATION_Type.Font = new System.Drawing.Font("Sans Serif Collection", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lbl_APPLICATION_Type.Location = new System.Drawing.Point(272, 209);
+            this.lbl_APPLICATION_Type.Name = "lbl_APPLICATION_Type";
+            this.lbl_APPLICATION_Type.Size = new System.Drawing.Size(92, 35);
+            this.lbl_APPLICATION_Type.TabIndex = 26;
+            this.lbl_APPLICATION_Type.Text = "نوع التقديم";
             // 
             // textBox_APPLICATION_Type
             // 
@@ -179,7 +179,7 @@ namespace charity
             this.comboBoxSTUDENT_ID.Name = "comboBoxSTUDENT_ID";
             this.comboBoxSTUDENT_ID.Size = new System.Drawing.Size(191, 24);
             this.comboBoxSTUDENT_ID.TabIndex = 23;
-            this.comboBoxSTUDENT_ID.SelectedIndexChanged += new System.EventHandler(this.comboBoxDONOR_ID_SelectedIndexChanged);
+            this.comboBoxSTUDENT_ID.SelectedIndexChanged += new System.EventHandler(this.comboBoxSTUDENT_ID_SelectedIndexChanged);
             // 
             // label1
             // 
@@ -190,13 +190,13 @@ namespace charity
             this.label1.TabIndex = 22;
             this.label1.Text = "اسم الطالب";
             // 
-            // textBox_DonorName
+            // textBox_StudentName
             // 
-            this.textBox_DonorName.Location = new System.Drawing.Point(29, 72);
-            this.textBox_DonorName.Name = "textBox_DonorName";
-            this.textBox_DonorName.Size = new System.Drawing.Size(191, 27);
-            this.textBox_DonorName.TabIndex = 21;
-            this.textBox_DonorName.TextChanged += new System.EventHandler(this.textBox_DonorName_TextChanged);
+            this.textBox_StudentName.Location = new System.Drawing.Point(29, 72);
+            this.textBox_StudentName.Name = "textBox_StudentName";
+            this.textBox_StudentName.Size = new System.Drawing.Size(191, 27);
+            this.textBox_StudentName.TabIndex = 21;
+            this.textBox_StudentName.TextChanged += new System.EventHandler(this.textBox_StudentName_TextChanged);
             // 
             // hideBtn
             // 
@@ -226,7 +226,7 @@ namespace charity
             this.btn_sem3.TabIndex = 44;
             this.btn_sem3.Text = "فرقة ثانية ترم اول";
             this.btn_sem3.UseVisualStyleBackColor = true;
-            this.btn_sem3.Click += new System.EventHandler(this.button2_Click);
+            this.btn_sem3.Click += new System.EventHandler(this.btn_sem3_Click);
             // 
             // btn_sem4
             // 
@@ -562,19 +562,19 @@ namespace charity
             this.Controls.Add(this.btn_sem2);
             this.Controls.Add(this.hideBtn);
             this.Controls.Add(this.btn_sem1);
-            this.Controls.Add(this.btn_srch_DONTYPE);
+            this.Controls.Add(this.btn_srch_SSN);
             this.Controls.Add(this.D_SSN_lbl);
             this.Controls.Add(this.D_SSN_txt);
             this.Controls.Add(this.label4);
-            this.Controls.Add(this.txt_Email_DONOR);
+            this.Controls.Add(this.txt_Email_STUDENT);
             this.Controls.Add(this.btn_full_report);
             this.Controls.Add(this.Submit_btn);
-            this.Controls.Add(this.txt_don_type);
+            this.Controls.Add(this.lbl_APPLICATION_Type);
             this.Controls.Add(this.textBox_APPLICATION_Type);
             this.Controls.Add(this.label2);
             this.Controls.Add(this.comboBoxSTUDENT_ID);
             this.Controls.Add(this.label1);
-            this.Controls.Add(this.textBox_DonorName);
+            this.Controls.Add(this.textBox_StudentName);
             this.Font = new System.Drawing.Font("Saudisoft Modern1", 8F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.Name = "Form1";
             this.Text = "معهد المثال لشؤون الطلاب";
@@ -587,19 +587,19 @@ namespace charity
         }
 
         private System.Windows.Forms.Button btn_sem1;
-        private System.Windows.Forms.Button btn_srch_DONTYPE;
+        private System.Windows.Forms.Button btn_srch_SSN;
         private System.Windows.Forms.Label D_SSN_lbl;
         private System.Windows.Forms.TextBox D_SSN_txt;
         private System.Windows.Forms.Label label4;
-        private System.Windows.Forms.TextBox txt_Email_DONOR;
+        private System.Windows.Forms.TextBox txt_Email_STUDENT;
         private System.Windows.Forms.Button btn_full_report;
         private System.Windows.Forms.Button Submit_btn;
-        private System.Windows.Forms.Label txt_don_type;
+        private System.Windows.Forms.Label lbl_APPLICATION_Type;
         private System.Windows.Forms.TextBox textBox_APPLICATION_Type;
         private System.Windows.Forms.Label label2;
         private System.Windows.Forms.ComboBox comboBoxSTUDENT_ID;
         private System.Windows.Forms.Label label1;
-        private System.Windows.Forms.TextBox textBox_DonorName;
+        private System.Windows.Forms.TextBox textBox_StudentName;
         private System.Windows.Forms.Button hideBtn;
         private System.Windows.Forms.Button btn_sem2;
         private System.Windows.Forms.Button btn_sem3;

@@ -46,12 +46,12 @@ namespace charity
         }
 
         // Text changed
-        private void textBox_DonorName_TextChanged(object sender, EventArgs e)
+        private void textBox_StudentName_TextChanged(object sender, EventArgs e)
         {
 
         }
 
-        private void comboBoxDONOR_ID_SelectedIndexChanged(object sender, EventArgs e)
+        private void comboBoxSTUDENT_ID_SelectedIndexChanged(object sender, EventArgs e)
         {
 
         }
@@ -81,8 +81,8 @@ namespace charity
             cmd.CommandText = "INSERT INTO students( STUDENT_SSN, STUDENT_ID ,STUDENT_NAME, STUDENT_EMAIL, STUDENT_YEAR, STUDENT_PHONE,STUDENT_BIRTH_DATE ,TUDENT_BIRTH_PLACE, SECONDARY_GRADE, APPLICATION_TYPE, RELIGION, ADDRESS, NAATIONALITY, INSTITUTO,student_pic,PAYMENTS,ACADEMIC_YEAR,SECONDRY_TYPE)\r\n                                                values(:ssn,:id,:name,:email,:year,:phone,:birthdate,:birthplace,:secGrade,:app,:religion,:address,:nationality,:inst,:picdata,:payments,:aca_year,:sectype)";
             cmd.Parameters.Add("ssn", D_SSN_txt.Text);
             cmd.Parameters.Add("id", comboBoxSTUDENT_ID.Text);
-            cmd.Parameters.Add("name", textBox_DonorName.Text);
-            cmd.Parameters.Add("email", txt_Email_DONOR.Text);
+            cmd.Parameters.Add("name", textBox_StudentName.Text);
+            cmd.Parameters.Add("email", txt_Email_STUDENT.Text);
             cmd.Parameters.Add("year", txt_student_year.Text);
             cmd.Parameters.Add("phone", txt_phone.Text);
             cmd.Parameters.Add("birthdate", Convert.ToDateTime(txt_birthDate.Text));
@@ -115,7 +115,7 @@ namespace charity
         }
 
         //Search for student
-        private void btn_srch_DONTYPE_Click(object sender, EventArgs e)
+        private void btn_srch_SSN_Click(object sender, EventArgs e)
         {
 
 
@@ -132,8 +132,8 @@ namespace charity
             OracleDataReader rd = cmd.ExecuteReader();
             while (rd.Read())
             {
-                txt_Email_DONOR.Text = rd[3].ToString();
-                textBox_DonorName.Text = rd[2].ToString();
+                txt_Email_STUDENT.Text = rd[3].ToString();
+                textBox_StudentName.Text = rd[2].ToString();
                 comboBoxSTUDENT_ID.Text = rd[0].ToString();
                 txt_student_year.Text = rd[4].ToString();
                 txt_phone.Text = rd[5].ToString();
@@ -153,7 +153,7 @@ namespace charity
             rd.Close();
         }
 
-        private void btn_volunteers_Click(object sender, EventArgs e)
+        private void btn_sem1_Click(object sender, EventArgs e)
         {
             Form2 f2 = new Form2();
             f2.Show();
@@ -256,7 +256,7 @@ namespace charity
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void btn_sem3_Click(object sender, EventArgs e)
         {
             Form5 f5 = new Form5();
             f5.Show();
@@ -362,8 +362,8 @@ namespace charity
                                  SET STUDENT_ID = :id, STUDENT_NAME = :name, STUDENT_EMAIL = :email, STUDENT_YEAR = :year, STUDENT_PHONE = :phone, STUDENT_BIRTH_DATE = :birthdate, TUDENT_BIRTH_PLACE = :birthplace, SECONDARY_GRADE = :secGrade, APPLICATION_TYPE = :app, RELIGION = :religion, ADDRESS = :address, NAATIONALITY = :nationality, INSTITUTO = :inst, student_pic = :picdata ,PAYMENTS=:payments,ACADEMIC_YEAR=:aca_year,SECONDRY_TYPE=:sectype
                                  WHERE STUDENT_SSN = :ssn";
                     cmd.Parameters.Add("id", comboBoxSTUDENT_ID.Text);
-                cmd.Parameters.Add("name", textBox_DonorName.Text);
-                cmd.Parameters.Add("email", txt_Email_DONOR.Text);
+                cmd.Parameters.Add("name", textBox_StudentName.Text);
+                cmd.Parameters.Add("email", txt_Email_STUDENT.Text);
                 cmd.Parameters.Add("year", txt_student_year.Text);
                 cmd.Parameters.Add("phone", txt_phone.Text);
                 cmd.Parameters.Add("birthdate", Convert.ToDateTime(txt_birthDate.Text));

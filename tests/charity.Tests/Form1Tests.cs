@@ -124,7 +124,7 @@ namespace charity.Tests
             Field<PictureBox>("pictureBox1").Image = Image.FromFile(Photo(600, 800));
             Enter("D_SSN_txt", "29003031234567");
             Enter("comboBoxSTUDENT_ID", "1003");
-            Enter("textBox_DonorName", "Huda");
+            Enter("textBox_StudentName", "Huda");
             Enter("txt_birthDate", "2003-03-03");
             Enter("txt_payments", "paid");
 
@@ -149,11 +149,11 @@ namespace charity.Tests
         public void Search_FillsFieldsFromThatStudentsRow()
         {
             Enter("D_SSN_txt", Sara);
-            Click("btn_srch_DONTYPE");
+            Click("btn_srch_SSN");
 
             Assert.Equal("1002", Field<ComboBox>("comboBoxSTUDENT_ID").Text);
-            Assert.Equal("Sara", Field<TextBox>("textBox_DonorName").Text);
-            Assert.Equal("sara@example.com", Field<TextBox>("txt_Email_DONOR").Text);
+            Assert.Equal("Sara", Field<TextBox>("textBox_StudentName").Text);
+            Assert.Equal("sara@example.com", Field<TextBox>("txt_Email_STUDENT").Text);
             Assert.Equal(new DateTime(2002, 2, 2), Convert.ToDateTime(Field<TextBox>("txt_birthDate").Text));
         }
 
@@ -161,8 +161,8 @@ namespace charity.Tests
         public void Update_ChangesOnlyTheRowOfThatNationalId()
         {
             Enter("D_SSN_txt", Sara);
-            Click("btn_srch_DONTYPE");
-            Enter("textBox_DonorName", "Sara Ali");
+            Click("btn_srch_SSN");
+            Enter("textBox_StudentName", "Sara Ali");
             Enter("txt_secTYPE", "science");
             Field<PictureBox>("pictureBox1").Image = Image.FromFile(Photo(640, 480));
 
