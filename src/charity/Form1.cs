@@ -126,7 +126,7 @@ namespace charity
             OracleCommand cmd = conn.CreateCommand();
             cmd.Connection = conn;
             cmd.CommandText = "select * from students where student_ssn=:ssn";
-            cmd.Parameters.Add("ssn", D_SSN_txt.Text.ToString());
+            cmd.Parameters.Add("ssn", D_SSN_txt.Text);
 
 
             OracleDataReader rd = cmd.ExecuteReader();
@@ -184,11 +184,10 @@ namespace charity
         private void btn_full_report_Click(object sender, EventArgs e)
         {
           
-            string connectionString = "Data source=orcl;User Id=<user>; Password=<password>;";
           
 
             // Create a connection to the Oracle database
-            using (OracleConnection connection = new OracleConnection(connectionString))
+            using (OracleConnection connection = new OracleConnection(ordb))
             {
                 connection.Open();
 
@@ -292,9 +291,9 @@ namespace charity
                 using(OracleConnection conn= new OracleConnection(ordb))
                 {
                     conn.Open();
-                    OracleCommand odr = new OracleCommand("SELECT student_pic FROM students WHERE student_ssn = :ssn", conn);
-                    odr.Parameters.Add("ssn", D_SSN_txt.Text.ToString());
-                    OracleDataReader  rd = odr.ExecuteReader();
+                    OracleCommand cmd = new OracleCommand("SELECT student_pic FROM students WHERE student_ssn = :ssn", conn);
+                    cmd.Parameters.Add("ssn", D_SSN_txt.Text);
+                    OracleDataReader  rd = cmd.ExecuteReader();
 
                   
                     if (rd.Read())
@@ -328,8 +327,6 @@ namespace charity
 
         private void btnSelectImage_Click_1(object sender, EventArgs e)
         {
-            OracleCommand cmd = new OracleCommand();
-            cmd.Connection = conn;
             OpenFileDialog ofd = new OpenFileDialog();
             ofd.Filter = "Image files (*.jpg, *.jpeg, *.png, *.gif) | *.jpg; *.jpeg; *.png; *.gif";
             if (ofd.ShowDialog() == DialogResult.OK)
